@@ -46,8 +46,7 @@ namespace Solredex.CC.ClosePromptWindow
         /// </summary>
         private void radio_Close_Checked(object sender, RoutedEventArgs e)
         {
-            bool? mrc = radio_Minimize.IsChecked;
-            if (mrc == true && mrc.HasValue)
+            if (radio_Minimize.IsChecked == true)
                 isCloseMainWindow = false;
             else
                 isCloseMainWindow = true;
